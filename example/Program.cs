@@ -5,8 +5,9 @@ GameObject label = new GameObject ();
 Text text = label.AddComponent<Text> ();
 label.AddComponent<PointAnimation> ();
 label.SendMessage ("OnEnable");
-label.SendMessage ("Start");
 while (System.Console.ReadLine () != null) {
+	if (PointManager.GetPoints () == 0)
+		label.SendMessage ("Start");
 	GameStateManager.ScorePoint ();
 	for (int frame = 0; frame < 12; frame++) {
 		label.SendMessage ("Update");

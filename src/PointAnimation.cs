@@ -15,6 +15,7 @@ public class PointAnimation : MonoBehaviour {
 	private float animSpeed = 20f;
 
 	void OnEnable(){
+		text = GetComponent<Text> ();
 		GameStateManager.OnPointAnimate += OnPointAnimateAction;
 	}
 
